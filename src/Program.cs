@@ -1,0 +1,10 @@
+namespace FCB_Cont {
+    using System;
+    using System.Windows.Forms;
+
+    static class Program {
+        [STAThread]
+        static void Main() {
+        }
+    }
+}
