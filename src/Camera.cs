@@ -140,6 +140,20 @@ namespace FCB_Cont {
             port = s;
             port.ReadTimeout = 2000; // msec
             port.DataReceived += new SerialDataReceivedEventHandler(recvFunc);
+            if (Type.GetType("Mono.Runtime") != null) {
+                // Mono never raises DataReceived: poll the open port instead
+                System.Threading.Thread t = new System.Threading.Thread(() => {
+                    try {
+                        while (port.IsOpen) {
+                            if (port.BytesToRead > 0) recvFunc(port, null);
+                            else System.Threading.Thread.Sleep(10);
+                        }
+                    } catch (InvalidOperationException) {   // port closed
+                    }
+                });
+                t.IsBackground = true;
+                t.Start();
+            }
         }
 
         public void setMainDlg(mainDialog s) {
@@ -415,7 +429,7 @@ namespace FCB_Cont {
                                 } else {
                                     mainDlg.setSpotAEEnable(true);
                                 }
-                                gennlockVal = (recvBuffer[9] & 0x20) >> 1; // High Resolution
+                                gennlockVal = (recvBuffer[9] & 0x20) >> 5; // High Resolution
                                 mainDlg.setHighResoBtn(gennlockVal);
                                 gennlockVal = (recvBuffer[10] & 0x1f);       // Shutter val
                                  mainDlg.setShutterBtns(gennlockVal);
@@ -1995,7 +2009,6 @@ namespace FCB_Cont {
         }
 
         public void setWD_Ratio(int s) {
-            clist.setMemoryRecallVal(s);
             sendCmd(clist.WDOn_Ratio);
         }
 

@@ -4,7 +4,9 @@ namespace FCB_Cont {
 
     static class Program {
         [STAThread]
-        static void Main() {
+        static void Main(string[] args) {
+            Application.EnableVisualStyles();
+            Application.Run(new mainDialog(args));
         }
     }
 }

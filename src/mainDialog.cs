@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using ComClassLib;
+
 
 namespace FCB_Cont
 {
@@ -533,6 +533,100 @@ namespace FCB_Cont
 		private System.Windows.Forms.Button contrastAdjLevelDownBtn;
 		private System.Windows.Forms.TrackBar contrastAdjLevelBar;
 		private System.Windows.Forms.TextBox contrastAdjLevelText;
+
+		public mainDialog(string[] args)
+		{
+			commandLineArgs = args;
+			InitializeComponent();
+
+			camera0         = new Camera();
+			camDescs        = new CameraDescs();
+			shutterTexts    = new ShutterTexts();
+			expCompTexts    = new ExpCompTexts();
+
+			initDlg         = new InitDialog();
+			camIdDlg        = new CamIDDialog();
+			versionDlg      = new VersionDialog();
+			waitDlg         = new WaitDialog();
+			spotAEDlg       = new SpotAEDialog();
+			spotAEDlg.setCamera(camera0);
+			alarmDlg        = new AlarmDialog();
+			alarmDlg.setCamera(camera0);
+			ColorEnhanceDlg = new ColorEnhanceDialog();
+			ColorEnhanceDlg.setCamera(camera0);
+			ColorEnhanceDlg2 = new ColorEnhancementDialog2();
+			ColorEnhanceDlg2.setCamera(camera0);
+			privacyZoneDlg  = new PrivacyZoneDialog();
+			privacyZoneDlg.setCamera(camera0);
+			titleEditDlg    = new TitleEditDialog();
+			titleEditDlg.setCamera(camera0);
+			RegisterDataDlg = new RegisterDataDialog();
+			RegisterDataDlg.setCamera(camera0);
+			mem16Dlg        = new Memory16Bytes();
+			mem16Dlg.setCamera(camera0);
+			backupDlg       = new BackupRestoreDialog();
+			backupDlg.setCamera(camera0);
+			backupDlg.setMainDlg(this);
+			ExtendedCommandDlg = new extendedCommandDialog();
+			ExtendedCommandDlg.setCamera(camera0);
+			ExtendedCommandDlg.setMainDlg(this);
+			camera0.setMemDlg(mem16Dlg);
+			camera0.setMainDlg(this);
+
+			waitTime        = 50;
+			WD_flag         = true;
+			WD2_flag        = true;
+			currentAEMode   = -1;
+			currentWDMode   = -1;
+			comboBoxNRMode.Items.AddRange(new object[] { "Off", "1", "2", "3", "4", "5", "2D/3D" });
+			comboBoxStabilizer.Items.AddRange(new object[] { "Off", "On" });
+			comboBox1_WDBrightness.Items.AddRange(WideDG6_BrightTexts);
+			comboBox1_WDBriightnessSel.Items.AddRange(WideDG6_BriightnessSelText);
+			comboBox1_WDIntensity.Items.AddRange(WideDG6_IntensityText);
+			comboBox1_WDSetIntensPriority.Items.AddRange(WideD_IntensPriorityText);
+			comboBox1_WDSetMaxGain.Items.AddRange(WideD_MaxGainText);
+			comboBox1_WDSetParaDisp.Items.AddRange(new object[] { "Combined", "Long", "Short", "Long/Short" });
+			comboBox1_WSSetParaSens.Items.AddRange(new object[] { "L", "M", "H" });
+			comboBox1_WDSetParaBlackInt.Items.AddRange(new object[] { "L", "M", "H", "Super H" });
+			comboBox1_WDSetParaWhiteInt.Items.AddRange(new object[] { "L", "M", "H", "Super H" });
+			zoomSlider.SetRange(0, 0x4000);
+			dzoomSlider.SetRange(0, 0xEB);
+			focusSlider.SetRange(0x1000, 0xF000);
+			nearLimitSlider.SetRange(0x10, 0xF0);
+			shutterBar.SetRange(0, 0x15);
+			expCompBar.SetRange(0, 14);
+			slowAEBar.SetRange(1, 48);
+			RGainBar.SetRange(0, 255);
+			BGainBar.SetRange(0, 255);
+			apertureBar.SetRange(0, 15);
+			contrastAdjLevelBar.SetRange(0, 255);
+			queryTimer.Tick += delegate { queryAutoRefresh(); };
+
+			if (Array.IndexOf(args, "debug") >= 0)
+			{
+				debugTrace = true;
+				camera0.setLogStart("Started Running");
+				toolStripDropDownButton1.Visible = true;
+			}
+
+			initDlg.Show();
+			Application.DoEvents();
+			string[] found = new SearchComPort().getSerialPort();
+			initDlg.Close();
+			if (found[0] != "")
+			{
+				comPort.PortName = found[0];
+				comPort.BaudRate = int.Parse(found[1]);
+				brateText.Text = found[1];
+				comPort.Open();
+				connectFCB = true;
+				camera0.setSerialPort(comPort);
+			}
+			else if (!checkContinue())
+			{
+				doNothing = true;
+			}
+		}
 
 		public void setPassword(string s)
 		{
