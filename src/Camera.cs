@@ -26,6 +26,10 @@ namespace FCB_Cont {
         public int ColorEnhancementColor2 = 0x00;
         public int ColorEnhancementColorON = 0x00;
 
+        public bool slider_flag = false;    // set by the other versions' screens while a slider sends; read by nothing here
+        public bool Model_G7FCB = false;    // G7 model types (Model_KNBL: its 7-pattern gamma kind): none is
+        public bool Model_KNBL = false;     // in this version's model table (CameraDescs), so never set
+
         public enum QueryMode {
             Q_NONE,
             Q_ZOOM,
@@ -74,6 +78,26 @@ namespace FCB_Cont {
             Q_NR_2D3D,			// G6FCB-Special Command Dialog
             Q_REG75,			// Low Delay
             Q_CONTRAST_ADJ_LEVEL,
+            // queries of the other versions' screens (GammaDialog, ColorControlDialog, PanTiltDialog,
+            // SpotFocusDialog): recvFunc takes their replies off the queue and shows none. Keep them last.
+            Q_GAMMA_MODE,
+            Q_GAMMA_PATTERN,
+            Q_GAMMA_OFFSET,
+            Q_COLOR_GAIN,
+            Q_COLOR_HUE,
+            Q_WB_MODE,
+            Q_WB_RGAIN,
+            Q_WB_BGAIN,
+            Q_COLOR_RGB_RG,
+            Q_COLOR_RGB_RB,
+            Q_COLOR_RGB_GR,
+            Q_COLOR_RGB_GB,
+            Q_COLOR_RGB_BR,
+            Q_COLOR_RGB_BG,
+            Q_EPANTILT_ONOFF,
+            Q_EPANTILT_POS,
+            Q_SPOTFOCUS_AREA,
+            Q_SPOTFOCUS_POS,
         }
 
 		private	string	logStart;
@@ -163,6 +187,10 @@ namespace FCB_Cont {
         public void setQueryMode(QueryMode s) {
         	Console.WriteLine( "setQueryMode() queryQ.add：" + s);
             queryQ.add(s);
+        }
+
+        public void clearQueryQueue() {
+            queryQ.clear();
         }
 
         public void setLogStart(string msg) {
@@ -1011,6 +1039,7 @@ namespace FCB_Cont {
 							}
 							break;
                         default:
+							if (queryQ.top() >= QueryMode.Q_GAMMA_MODE) queryQ.consume();	// other versions' screens
 							break;
                     } // switch
                 }
@@ -1029,6 +1058,9 @@ namespace FCB_Cont {
 						 queryQ.consume();
 					}
 					else if (queryQ.top() == QueryMode.Q_NR_2D3D) {
+						 queryQ.consume();
+					}
+					else if (queryQ.top() >= QueryMode.Q_GAMMA_MODE) {
 						 queryQ.consume();
 					}
                 }
@@ -1186,6 +1218,43 @@ namespace FCB_Cont {
 
         public void resetBGain() {
             sendCmd(clist.resetBGain);
+        }
+
+        public void setColorWB_Speed(int s) {
+            clist.setWBSpeed(s);
+            sendCmd(clist.WBSpeed);
+        }
+
+        public void setColorWB_OffsetReset() {
+            sendCmd(clist.WBOffset_Reset);
+        }
+
+        public void setColorWB_OffsetUp() {
+            sendCmd(clist.WBOffset_Up);
+        }
+
+        public void setColorWB_OffsetDown() {
+            sendCmd(clist.WBOffset_Down);
+        }
+
+        public void setColorWB_OffsetDirect(int s) {
+            clist.setWBOffset_Direct(s);
+            sendCmd(clist.WBOffset_Direct);
+        }
+
+        public void getColorWB_Mode() {
+            setQueryMode(QueryMode.Q_WB_MODE);
+            sendCmd(clist.queryWBMode);
+        }
+
+        public void getColorWB_RGain() {
+            setQueryMode(QueryMode.Q_WB_RGAIN);
+            sendCmd(clist.queryRGain);
+        }
+
+        public void getColorWB_BGain() {
+            setQueryMode(QueryMode.Q_WB_BGAIN);
+            sendCmd(clist.queryBGain);
         }
 
         public void apertureUp() {
@@ -1624,6 +1693,52 @@ namespace FCB_Cont {
         public void AESpot(int ix, int iy) {
             clist.setAESpot(ix, iy);
             sendCmd(clist.AESpot);
+        }
+
+        public void sndSpotFocusOn() {
+            sendCmd(clist.SpotFocusOn);
+        }
+
+        public void sndSpotFocusOff() {
+            sendCmd(clist.SpotFocusOff);
+        }
+
+        public void sndSpotFocusPosition(int x, int y) {
+            clist.setSpotFocusPos(x, y);
+            sendCmd(clist.SpotFocusPos);
+        }
+
+        public void getSpotFocusArea() {
+            setQueryMode(QueryMode.Q_SPOTFOCUS_AREA);
+            sendCmd(clist.querySpotFocus);
+        }
+
+        public void getSpotFocusPosition() {
+            setQueryMode(QueryMode.Q_SPOTFOCUS_POS);
+            sendCmd(clist.querySpotFocusPos);
+        }
+
+        public void sndEPanTiltOn() {
+            sendCmd(clist.EPanTiltOn);
+        }
+
+        public void sndEPanTiltOff() {
+            sendCmd(clist.EPanTiltOff);
+        }
+
+        public void sndEPanTiltAbsolute(int vv, int ww, int p, int t) {
+            clist.setPanTiltAbsolute(vv, ww, p, t);
+            sendCmd(clist.panTiltAbsolute);
+        }
+
+        public void getEPanTiltOnOff() {
+            setQueryMode(QueryMode.Q_EPANTILT_ONOFF);
+            sendCmd(clist.queryEPanTilt);
+        }
+
+        public void getEPanTiltPosition() {
+            setQueryMode(QueryMode.Q_EPANTILT_POS);
+            sendCmd(clist.queryPanTiltPos);
         }
 
         public void selectCamera(int s) {
@@ -2138,6 +2253,55 @@ namespace FCB_Cont {
 			sendCmd(clist.GammaOffset);
 		}
 
+		public void setGamma_Offset(int s) {
+			gammaOffset(s < 0 ? 1 : 0, Math.Abs(s));
+		}
+
+		public void setGamma_Pattern(int s) {
+			clist.setGammaPatternVal(s);
+			sendCmd(clist.GammaPattern);
+		}
+
+		public void setGamma_Level(int s) {
+			clist.setGammaKnee(0, s);
+			sendCmd(clist.GammaKnee);
+		}
+
+		public void setGamma_BlackGamma(int s) {
+			clist.setGammaKnee(1, s);
+			sendCmd(clist.GammaKnee);
+		}
+
+		public void setGamma_BlackGammaPoint(int s) {
+			clist.setGammaKnee(2, s);
+			sendCmd(clist.GammaKnee);
+		}
+
+		public void setKnee_Slope(int s) {
+			clist.setGammaKnee(3, s);
+			sendCmd(clist.GammaKnee);
+		}
+
+		public void setKnee_Point(int s) {
+			clist.setGammaKnee(4, s);
+			sendCmd(clist.GammaKnee);
+		}
+
+		public void getGamma_Mode() {
+			setQueryMode(QueryMode.Q_GAMMA_MODE);
+			sendCmd(clist.queryGamma);
+		}
+
+		public void getGamma_Pattern() {
+			setQueryMode(QueryMode.Q_GAMMA_PATTERN);
+			sendCmd(clist.queryGammaPattern);
+		}
+
+		public void getGamma_Offset() {
+			setQueryMode(QueryMode.Q_GAMMA_OFFSET);
+			sendCmd(clist.queryGammaOffset);
+		}
+
         public void registerValue(int no, int val) {
             clist.setRegisterValue(no,val);
             sendCmd(clist.RegisterValue);
@@ -2153,6 +2317,141 @@ namespace FCB_Cont {
 			clist.setColorHue(color,hue);
 			sendCmd(clist.ColorHue);
         }
+
+		public void setColor_Gain_Reset() {
+			sendCmd(clist.ColorGain_Reset);
+		}
+
+		public void setColor_Gain_Up() {
+			sendCmd(clist.ColorGain_Up);
+		}
+
+		public void setColor_Gain_Down() {
+			sendCmd(clist.ColorGain_Down);
+		}
+
+		public void setColor_Hue_Reset() {
+			sendCmd(clist.ColorHue_Reset);
+		}
+
+		public void setColor_Hue_Up() {
+			sendCmd(clist.ColorHue_Up);
+		}
+
+		public void setColor_Hue_Down() {
+			sendCmd(clist.ColorHue_Down);
+		}
+
+		public void getColor_Gain() {
+			setQueryMode(QueryMode.Q_COLOR_GAIN);
+			sendCmd(clist.queryColorGain);
+		}
+
+		public void getColor_Hue() {
+			setQueryMode(QueryMode.Q_COLOR_HUE);
+			sendCmd(clist.queryColorHue);
+		}
+
+		public void setColor_Matrix(int s) {
+			clist.setColorMatrix(s);
+			sendCmd(clist.ColorMatrix);
+		}
+
+		public void setColor_RGB_RG(int s) {
+			clist.setColorRGB(0, s);
+			sendCmd(clist.ColorRGB);
+		}
+
+		public void setColor_RGB_RB(int s) {
+			clist.setColorRGB(1, s);
+			sendCmd(clist.ColorRGB);
+		}
+
+		public void setColor_RGB_GR(int s) {
+			clist.setColorRGB(2, s);
+			sendCmd(clist.ColorRGB);
+		}
+
+		public void setColor_RGB_GB(int s) {
+			clist.setColorRGB(3, s);
+			sendCmd(clist.ColorRGB);
+		}
+
+		public void setColor_RGB_BR(int s) {
+			clist.setColorRGB(4, s);
+			sendCmd(clist.ColorRGB);
+		}
+
+		public void setColor_RGB_BG(int s) {
+			clist.setColorRGB(5, s);
+			sendCmd(clist.ColorRGB);
+		}
+
+		public void getColor_RGB_RG() {
+			clist.queryColorRGB[5] = 0;
+			setQueryMode(QueryMode.Q_COLOR_RGB_RG);
+			sendCmd(clist.queryColorRGB);
+		}
+
+		public void getColor_RGB_RB() {
+			clist.queryColorRGB[5] = 1;
+			setQueryMode(QueryMode.Q_COLOR_RGB_RB);
+			sendCmd(clist.queryColorRGB);
+		}
+
+		public void getColor_RGB_GR() {
+			clist.queryColorRGB[5] = 2;
+			setQueryMode(QueryMode.Q_COLOR_RGB_GR);
+			sendCmd(clist.queryColorRGB);
+		}
+
+		public void getColor_RGB_GB() {
+			clist.queryColorRGB[5] = 3;
+			setQueryMode(QueryMode.Q_COLOR_RGB_GB);
+			sendCmd(clist.queryColorRGB);
+		}
+
+		public void getColor_RGB_BR() {
+			clist.queryColorRGB[5] = 4;
+			setQueryMode(QueryMode.Q_COLOR_RGB_BR);
+			sendCmd(clist.queryColorRGB);
+		}
+
+		public void getColor_RGB_BG() {
+			clist.queryColorRGB[5] = 5;
+			setQueryMode(QueryMode.Q_COLOR_RGB_BG);
+			sendCmd(clist.queryColorRGB);
+		}
+
+		public void setColorDetail(int s) {
+			clist.setColorDetail(s);
+			sendCmd(clist.ColorDetail);
+		}
+
+		public void setColorDetail_Area(int s) {
+			clist.setColorDetailArea(s);
+			sendCmd(clist.ColorDetailArea);
+		}
+
+		public void setColorDetail_Level(int s) {
+			clist.setColorDetailSet(0, s);
+			sendCmd(clist.ColorDetailSet);
+		}
+
+		public void setColorDetail_Saturation(int s) {
+			clist.setColorDetailSet(1, s);
+			sendCmd(clist.ColorDetailSet);
+		}
+
+		public void setColorDetail_Phase(int s) {
+			clist.setColorDetailSet(2, s);
+			sendCmd(clist.ColorDetailSet);
+		}
+
+		public void setColorDetail_Width(int s) {
+			clist.setColorDetailSet(3, s);
+			sendCmd(clist.ColorDetailSet);
+		}
 		public void exAperture_Reset() {
 			sendCmd(clist.ExAperture_Reset);
 		}
@@ -2171,6 +2470,41 @@ namespace FCB_Cont {
             clist.setExAperture_Direct(val);
             sendCmd(clist.ExAperture_Direct);
 
+        }
+
+        public void sndExApertureFrequency(int s) {
+            clist.setExApertureSet(0, s);
+            sendCmd(clist.ExApertureSet);
+        }
+
+        public void sndExApertureCrispening(int s) {
+            clist.setExApertureSet(1, s);
+            sendCmd(clist.ExApertureSet);
+        }
+
+        public void sndExApertureHVRatio(int s) {
+            clist.setExApertureSet(2, s);
+            sendCmd(clist.ExApertureSet);
+        }
+
+        public void sndExApertureWhiteLimiter(int s) {
+            clist.setExApertureSet(3, s);
+            sendCmd(clist.ExApertureSet);
+        }
+
+        public void sndExApertureBlackLimiter(int s) {
+            clist.setExApertureSet(4, s);
+            sendCmd(clist.ExApertureSet);
+        }
+
+        public void sndExApertureVDTL(int s) {
+            clist.setExApertureSet(5, s);
+            sendCmd(clist.ExApertureSet);
+        }
+
+        public void sndExApertureKneeAPT(int s) {
+            clist.setExApertureSet(6, s);
+            sendCmd(clist.ExApertureSet);
         }
 
 		public void exExpComp_Reset() {

@@ -1136,7 +1136,7 @@ public class ColorControlDialog : System.Windows.Forms.Form
 			cam.clearQueryQueue();
 			cam.getColor_Gain();
 			cam.getColor_Hue();
-			cam.getColor_ChromaSuppress();
+			cam.getChromaSuppress();
 			cam.getColorWB_Mode();
 			cam.getColorWB_RGain();
 			cam.getColorWB_BGain();
@@ -1570,7 +1570,7 @@ public class ColorControlDialog : System.Windows.Forms.Form
                     tBarColorWBOffset.Enabled = true;
 					break;
 				case 9 :
-					if(mainDlg.G6FCB_Type){
+					if(mainDlg.IsG6FCB_Type){
 						mainDlg.setMenuWB(9, true);
 						comboBox_WhiteBlance.SelectedIndex = 9;
 						nUDColorWBSpeed.Enabled=true;
@@ -1735,14 +1735,14 @@ public class ColorControlDialog : System.Windows.Forms.Form
 	private void nUD_ColorGain_ValueChanged(object sender, System.EventArgs e)
 	{
 		cam.slider_flag = true;
-		cam.setColor_Gain_Direct(0,(int)nUD_ColorGain.Value);
+		cam.colorGain(0,(int)nUD_ColorGain.Value);
 		cam.slider_flag = false;
 	}
 
 	private void nUD_ColorHue_ValueChanged(object sender, System.EventArgs e)
 	{
 		cam.slider_flag = true;
-		cam.setColor_Hue_Direct(0,(int)nUD_ColorHue.Value);
+		cam.colorHue(0,(int)nUD_ColorHue.Value);
 		cam.slider_flag = false;
 	}
 
@@ -1827,7 +1827,7 @@ public class ColorControlDialog : System.Windows.Forms.Form
 
 	private void tBarColorHue_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 	{
-		cam.setColor_Hue_Direct(0,tBarColorHue.Value);
+		cam.colorHue(0,tBarColorHue.Value);
 		update_tBoxColorHueText(tBarColorHue.Value);
 	}
 
@@ -1874,7 +1874,7 @@ public class ColorControlDialog : System.Windows.Forms.Form
 
 	private void tBarColorGain_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 	{
-		cam.setColor_Gain_Direct(0,tBarColorGain.Value);
+		cam.colorGain(0,tBarColorGain.Value);
 		update_tBoxColorGainText(tBarColorGain.Value);
 	}
 
@@ -1905,29 +1905,29 @@ public class ColorControlDialog : System.Windows.Forms.Form
 
 	private void rbtnChromaSupp0_Click(object sender, System.EventArgs e)
 	{
-		cam.setColor_ChromaSuppress(0);
+		cam.setChromaSuppress(0);
 	}
 	private void rbtnChromaSupp1_Click(object sender, System.EventArgs e)
 	{
-		cam.setColor_ChromaSuppress(1);
+		cam.setChromaSuppress(1);
 	}
 	private void rbtnChromaSupp2_Click(object sender, System.EventArgs e)
 	{
-		cam.setColor_ChromaSuppress(2);
+		cam.setChromaSuppress(2);
 	}
 	private void rbtnChromaSupp3_Click(object sender, System.EventArgs e)
 	{
-		cam.setColor_ChromaSuppress(3);
+		cam.setChromaSuppress(3);
 	}
 
 	#endregion
 
 	private void cBoxColorGainSelect_SelectedIndexChanged(object sender, System.EventArgs e) {
-		cam.setColor_Gain_Direct(0, tBarColorGain.Value);
+		cam.colorGain(0, tBarColorGain.Value);
 	}
 
 	private void cBoxColorHueSelect_SelectedIndexChanged(object sender, System.EventArgs e) {
-		cam.setColor_Hue_Direct(0, tBarColorHue.Value);
+		cam.colorHue(0, tBarColorHue.Value);
 	}
 
 	private void RGainBar_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -1952,13 +1952,13 @@ public class ColorControlDialog : System.Windows.Forms.Form
 	private void nUD_ColorGain_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 	{
 		System.Threading.Thread.Sleep(100);
-		cam.setColor_Gain_Direct(0, (int)nUD_ColorGain.Value);
+		cam.colorGain(0, (int)nUD_ColorGain.Value);
 	}
 
 	private void nUD_ColorHue_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 	{
 		System.Threading.Thread.Sleep(100);
-		cam.setColor_Hue_Direct(0, (int)nUD_ColorHue.Value);
+		cam.colorHue(0, (int)nUD_ColorHue.Value);
 	}
 
 	private void ColorControlDialog_FormClosing(object sender, FormClosingEventArgs e)

@@ -47,6 +47,26 @@
  *   MDwinset            8x 01 04 1D 0a 0b 0c 0d 0e FF      frame, start x/y, end x/y
  *   titleSet1           8x 01 04 73 1p 00 qq rr ss tt 00 00 00 00 00 FF  tt = opening
  *   titleClear/On/Off   8x 01 04 74 1F FF / 2F FF / 3F FF  (all lines)
+ *   ColorGain_Reset/Up/Down 8x 01 04 09 00 FF / 02 FF / 03 FF   (the 0x partner of ColorGain 04 49)
+ *   ColorHue_Reset/Up/Down  8x 01 04 0F 00 FF / 02 FF / 03 FF   (the 0x partner of ColorHue 04 4F)
+ *   WBSpeed             8x 01 7E 01 60 0p FF               p = 1..5
+ *   WBOffset_Reset/Up/Down 8x 01 7E 01 61 00 FF / 02 FF / 03 FF
+ *   WBOffset_Direct     8x 01 7E 01 62 00 00 0p 0q FF      pq = 0..14 (7 = reset)
+ *   ColorMatrix         8x 01 7E 01 63 0p FF               p = 2 standard, 3 off, 4 high, 5 fluorescent
+ *   ColorRGB            8x 01 7E 01 64 00 0c 0p 0q FF      c element (0 R-G 1 R-B 2 G-R 3 G-B 4 B-R 5 B-G),
+ *                         pq = 0..198 (99 = 0)   queryColorRGB 8x 09 7E 01 64 0c FF -> y0 50 00 00 0p 0q FF
+ *   ColorDetail         8x 01 7E 01 65 0p FF   ColorDetailArea 8x 01 7E 01 66 0p FF   p = 2 on, 3 off
+ *   ColorDetailSet      8x 01 7E 01 67 00 0c 0p 0q FF      c 0 level 1 saturation 2 phase 3 width, pq signed byte
+ *   ExApertureSet       8x 01 7E 01 68 00 0c 0p 0q FF      c 0 frequency 1 crispening 2 H/V ratio 3 white limiter
+ *                         4 black limiter 5 VDTL (0 NAM 1 G 2 G+R 3 Y) 6 knee aperture, pq signed byte
+ *   GammaKnee           8x 01 7E 01 69 00 0c 0p 0q FF      c 0 level 1 black gamma 2 black gamma point
+ *                         3 knee slope 4 knee point
+ *   EPanTiltOn/Off      8x 01 7E 01 6A 02 FF / 03 FF       queryEPanTilt 8x 09 7E 01 6A FF -> y0 50 0p FF
+ *   SpotFocusOn/Off     8x 01 7E 01 6B 02 FF / 03 FF       querySpotFocus 8x 09 7E 01 6B FF -> y0 50 0p FF
+ *   SpotFocusPos        8x 01 7E 01 6C 0p 0q 0r 0s FF      pq x, rs y (0..15)
+ *                         querySpotFocusPos 8x 09 7E 01 6C FF -> y0 50 0p 0q 0r 0s FF
+ * (E-PanTilt positions go in the public pan-tilt packets: absolute position 8x 01 06 02 and its
+ *  inquiry 8x 09 06 12.)
  * (Camera.recvFunc takes the reply to queryChromaSuppress 8x 09 04 5F FF only at 5 bytes:
  *  y0 50 pp 00 FF.)
  */
@@ -164,6 +184,14 @@ namespace FCB_Cont {
         public byte[] BGainUp = { 0x81, 0x01, 0x04, 0x04, 0x02, 0xFF };
         public byte[] BGainDown = { 0x81, 0x01, 0x04, 0x04, 0x03, 0xFF };
         public byte[] directBGain = { 0x81, 0x01, 0x04, 0x44, 0x00, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] queryWBMode = { 0x81, 0x09, 0x04, 0x35, 0xFF };
+        public byte[] queryRGain = { 0x81, 0x09, 0x04, 0x43, 0xFF };
+        public byte[] queryBGain = { 0x81, 0x09, 0x04, 0x44, 0xFF };
+        public byte[] WBSpeed = { 0x81, 0x01, 0x7E, 0x01, 0x60, 0x00, 0xFF };
+        public byte[] WBOffset_Reset = { 0x81, 0x01, 0x7E, 0x01, 0x61, 0x00, 0xFF };
+        public byte[] WBOffset_Up = { 0x81, 0x01, 0x7E, 0x01, 0x61, 0x02, 0xFF };
+        public byte[] WBOffset_Down = { 0x81, 0x01, 0x7E, 0x01, 0x61, 0x03, 0xFF };
+        public byte[] WBOffset_Direct = { 0x81, 0x01, 0x7E, 0x01, 0x62, 0x00, 0x00, 0x00, 0x00, 0xFF };
 
         // picture
         public byte[] resetAperture = { 0x81, 0x01, 0x04, 0x02, 0x00, 0xFF };
@@ -175,8 +203,14 @@ namespace FCB_Cont {
         public byte[] ExAperture_Down = { 0x81, 0x01, 0x7E, 0x01, 0x02, 0x03, 0x00, 0xFF };
         public byte[] ExAperture_Direct = { 0x81, 0x01, 0x7E, 0x01, 0x42, 0x00, 0x00, 0x00, 0x00, 0xFF };
         public byte[] queryExAperture = { 0x81, 0x09, 0x7E, 0x01, 0x42, 0xFF };
+        public byte[] ExApertureSet = { 0x81, 0x01, 0x7E, 0x01, 0x68, 0x00, 0x00, 0x00, 0x00, 0xFF };
         public byte[] gamma = { 0x81, 0x01, 0x04, 0x5B, 0x00, 0xFF };
         public byte[] GammaOffset = { 0x81, 0x01, 0x04, 0x1E, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] GammaPattern = { 0x81, 0x01, 0x05, 0x5B, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] GammaKnee = { 0x81, 0x01, 0x7E, 0x01, 0x69, 0x00, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] queryGamma = { 0x81, 0x09, 0x04, 0x5B, 0xFF };
+        public byte[] queryGammaPattern = { 0x81, 0x09, 0x05, 0x5B, 0xFF };
+        public byte[] queryGammaOffset = { 0x81, 0x09, 0x04, 0x1E, 0xFF };
         public byte[] NRMode = { 0x81, 0x01, 0x04, 0x53, 0x00, 0xFF };
         public byte[] setImageNoiseReduction = { 0x81, 0x01, 0x05, 0x53, 0x00, 0x00, 0xFF };
         public byte[] inqImageNoiseReduction2D3D = { 0x81, 0x09, 0x05, 0x53, 0xFF };
@@ -184,6 +218,20 @@ namespace FCB_Cont {
         public byte[] ColorHue = { 0x81, 0x01, 0x04, 0x4F, 0x00, 0x00, 0x00, 0x00, 0xFF };
         public byte[] ExColorGain = { 0x81, 0x01, 0x7E, 0x01, 0x49, 0x00, 0x00, 0x00, 0x00, 0xFF };
         public byte[] ExColorHue = { 0x81, 0x01, 0x7E, 0x01, 0x4F, 0x00, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] ColorGain_Reset = { 0x81, 0x01, 0x04, 0x09, 0x00, 0xFF };
+        public byte[] ColorGain_Up = { 0x81, 0x01, 0x04, 0x09, 0x02, 0xFF };
+        public byte[] ColorGain_Down = { 0x81, 0x01, 0x04, 0x09, 0x03, 0xFF };
+        public byte[] ColorHue_Reset = { 0x81, 0x01, 0x04, 0x0F, 0x00, 0xFF };
+        public byte[] ColorHue_Up = { 0x81, 0x01, 0x04, 0x0F, 0x02, 0xFF };
+        public byte[] ColorHue_Down = { 0x81, 0x01, 0x04, 0x0F, 0x03, 0xFF };
+        public byte[] queryColorGain = { 0x81, 0x09, 0x04, 0x49, 0xFF };
+        public byte[] queryColorHue = { 0x81, 0x09, 0x04, 0x4F, 0xFF };
+        public byte[] ColorMatrix = { 0x81, 0x01, 0x7E, 0x01, 0x63, 0x00, 0xFF };
+        public byte[] ColorRGB = { 0x81, 0x01, 0x7E, 0x01, 0x64, 0x00, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] queryColorRGB = { 0x81, 0x09, 0x7E, 0x01, 0x64, 0x00, 0xFF };
+        public byte[] ColorDetail = { 0x81, 0x01, 0x7E, 0x01, 0x65, 0x00, 0xFF };
+        public byte[] ColorDetailArea = { 0x81, 0x01, 0x7E, 0x01, 0x66, 0x00, 0xFF };
+        public byte[] ColorDetailSet = { 0x81, 0x01, 0x7E, 0x01, 0x67, 0x00, 0x00, 0x00, 0x00, 0xFF };
         public byte[] ChromaSuppress = { 0x81, 0x01, 0x04, 0x5F, 0x00, 0xFF };
         public byte[] queryChromaSuppress = { 0x81, 0x09, 0x04, 0x5F, 0xFF };
         public byte[] ColorEnhanceOn = { 0x81, 0x01, 0x04, 0x50, 0x02, 0xFF };
@@ -311,6 +359,18 @@ namespace FCB_Cont {
         public byte[] queryPrivacyDispMask = { 0x81, 0x09, 0x04, 0x77, 0xFF };
         public byte[] queryPrivacyDir = { 0x81, 0x09, 0x04, 0x79, 0xFF };
 
+        // E-PanTilt and spot focus
+        public byte[] EPanTiltOn = { 0x81, 0x01, 0x7E, 0x01, 0x6A, 0x02, 0xFF };
+        public byte[] EPanTiltOff = { 0x81, 0x01, 0x7E, 0x01, 0x6A, 0x03, 0xFF };
+        public byte[] queryEPanTilt = { 0x81, 0x09, 0x7E, 0x01, 0x6A, 0xFF };
+        public byte[] panTiltAbsolute = { 0x81, 0x01, 0x06, 0x02, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] queryPanTiltPos = { 0x81, 0x09, 0x06, 0x12, 0xFF };
+        public byte[] SpotFocusOn = { 0x81, 0x01, 0x7E, 0x01, 0x6B, 0x02, 0xFF };
+        public byte[] SpotFocusOff = { 0x81, 0x01, 0x7E, 0x01, 0x6B, 0x03, 0xFF };
+        public byte[] querySpotFocus = { 0x81, 0x09, 0x7E, 0x01, 0x6B, 0xFF };
+        public byte[] SpotFocusPos = { 0x81, 0x01, 0x7E, 0x01, 0x6C, 0x00, 0x00, 0x00, 0x00, 0xFF };
+        public byte[] querySpotFocusPos = { 0x81, 0x09, 0x7E, 0x01, 0x6C, 0xFF };
+
         // title
         public byte[] titleSet1 = { 0x81, 0x01, 0x04, 0x73, 0x10, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xFF };
         public byte[] titleSet2 = { 0x81, 0x01, 0x04, 0x73, 0x20, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0xFF };
@@ -387,15 +447,26 @@ namespace FCB_Cont {
 
         public void setRGainVal(int s) { setNibbles(directRGain, 6, 2, s); }
         public void setBGainVal(int s) { setNibbles(directBGain, 6, 2, s); }
+        public void setWBSpeed(int s) { WBSpeed[5] = (byte)s; }
+        public void setWBOffset_Direct(int s) { setNibbles(WBOffset_Direct, 7, 2, s); }
 
         public void setApertureVal(int s) { setNibbles(directAperture, 6, 2, s); }
         public void setExAperture_Up(int s) { ExAperture_Up[6] = (byte)s; }
         public void setExAperture_Down(int s) { ExAperture_Down[6] = (byte)s; }
         public void setExAperture_Direct(int s) { setNibbles(ExAperture_Direct, 7, 2, s); }
+        public void setExApertureSet(int item, int s) {
+            ExApertureSet[6] = (byte)item;
+            setNibbles(ExApertureSet, 7, 2, s);
+        }
         public void setGammaVal(byte s) { gamma[4] = s; }
         public void setGammaOffsetVal(int s, int offset) {
             GammaOffset[7] = (byte)s;
             setNibbles(GammaOffset, 8, 2, offset);
+        }
+        public void setGammaPatternVal(int s) { setNibbles(GammaPattern, 4, 3, s); }
+        public void setGammaKnee(int item, int s) {
+            GammaKnee[6] = (byte)item;
+            setNibbles(GammaKnee, 7, 2, s);
         }
         public void setNRModeVal(int s) { NRMode[4] = (byte)s; }
         public void setColorGain(int color, int gain) {
@@ -415,6 +486,17 @@ namespace FCB_Cont {
             setNibbles(ExColorHue, 7, 2, hue);
         }
         public void setChromaSuppress(int s) { ChromaSuppress[4] = (byte)s; }
+        public void setColorMatrix(int s) { ColorMatrix[5] = (byte)s; }
+        public void setColorRGB(int item, int s) {
+            ColorRGB[6] = (byte)item;
+            setNibbles(ColorRGB, 7, 2, s);
+        }
+        public void setColorDetail(int s) { ColorDetail[5] = (byte)s; }
+        public void setColorDetailArea(int s) { ColorDetailArea[5] = (byte)s; }
+        public void setColorDetailSet(int item, int s) {
+            ColorDetailSet[6] = (byte)item;
+            setNibbles(ColorDetailSet, 7, 2, s);
+        }
         public void setColorEnhance(int threshold, int hys, int y_h, int cr_h, int cb_h, int y_l, int cr_l, int cb_l) {
             ColorEnhanceSet[4] = (byte)threshold;
             ColorEnhanceSet[5] = (byte)hys;
@@ -539,6 +621,16 @@ namespace FCB_Cont {
             setNibbles(maskDirNonInterlocked, 7, 2, y);
             setNibbles(maskDirNonInterlocked, 9, 2, w);
             setNibbles(maskDirNonInterlocked, 11, 2, h);
+        }
+        public void setPanTiltAbsolute(int vv, int ww, int p, int t) {
+            panTiltAbsolute[4] = (byte)vv;
+            panTiltAbsolute[5] = (byte)ww;
+            setNibbles(panTiltAbsolute, 6, 4, p);
+            setNibbles(panTiltAbsolute, 10, 4, t);
+        }
+        public void setSpotFocusPos(int x, int y) {
+            setNibbles(SpotFocusPos, 5, 2, x);
+            setNibbles(SpotFocusPos, 7, 2, y);
         }
 
         public void setTitleVal1(int linex, int hposy, int col, int blink, int opening) {

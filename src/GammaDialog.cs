@@ -245,7 +245,7 @@ namespace FCB_Cont
 
         private void cBoxGammaSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cam.setGamma_Select(cBoxGammaSelect.SelectedIndex);
+            cam.setGamma((byte)cBoxGammaSelect.SelectedIndex);
             ruleGammaSelect(sender, e);
         }
 

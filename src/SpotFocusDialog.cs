@@ -17,7 +17,7 @@ namespace FCB_Cont
 
         public void setCamera(Camera s)
         {
-            camera = s;
+            cam = s;
         }
         public void setSpotEnable(int val)
         {

@@ -691,7 +691,10 @@ namespace FCB_Cont
                 this.Invoke(f, new object[] { s });
                 return;
             }
-            ColorEnhanceDlg2.setONOFF(s);
+            if (G6FCB_Type)
+                ColorEnhanceDlg.setONOFF(s);
+            else
+                ColorEnhanceDlg2.setONOFF(s);
         }
         #endregion forwarded to dialogs
 
