@@ -92,7 +92,7 @@ namespace FCB_Cont
             {
                 r = new byte[r.Length];
                 sp.Open();
-                sp.ReadExisting();
+                if (sp.BytesToRead > 0) sp.ReadExisting();   // Mono blocks on ReadExisting with nothing waiting
                 sp.Write(sndbuf, 0, sndbuf.Length);
                 Thread.Sleep(fromCamera_Wait);       // sleep
                 sw.Start();
