@@ -1039,7 +1039,7 @@ namespace FCB_Cont {
 							}
 							break;
                         default:
-							if (queryQ.top() >= QueryMode.Q_GAMMA_MODE) queryQ.consume();	// other versions' screens
+							if (len > 3 && queryQ.top() >= QueryMode.Q_GAMMA_MODE) queryQ.consume();	// other versions' screens
 							break;
                     } // switch
                 }

@@ -1,0 +1,149 @@
+// Test helpers: one UI thread for every window, reflection on the window's private parts,
+// and the camera stand-in (stubs/start-camera.sh) whose packet log shows what the program sent.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FCB_Cont.Tests
+{
+    static class Ui
+    {
+        static Control marshal;
+
+        static Ui()
+        {
+            // the thread touches no static of Ui: that would wait on this static constructor
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Control c = null;
+            Thread t = new Thread(() =>
+            {
+                c = new Control();
+                IntPtr h = c.Handle;
+                ready.Set();
+                Application.Run();
+            });
+            t.IsBackground = true;
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            ready.WaitOne();
+            marshal = c;
+        }
+
+        public static T Run<T>(Func<T> f) { return (T)marshal.Invoke(f); }
+        public static void Do(Action a) { marshal.Invoke(a); }
+
+        public static void Until(Func<bool> cond, string what, int ms = 15000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!Run(cond))
+            {
+                if (sw.ElapsedMilliseconds > ms) throw new TimeoutException(what);
+                Thread.Sleep(50);
+            }
+        }
+    }
+
+    static class Priv
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, All).GetValue(o);
+        }
+
+        public static void Set(object o, string name, object v)
+        {
+            o.GetType().GetField(name, All).SetValue(o, v);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, All).Invoke(o, args);
+        }
+
+        // runs a handler the designer wires, on the UI thread, as a click on that control would
+        public static void Click(object o, string handler)
+        {
+            Ui.Do(() => Call(o, handler, new object[] { null, EventArgs.Empty }));
+        }
+
+        public static string Text(object o, string control)
+        {
+            return Ui.Run(() => Get<Control>(o, control).Text);
+        }
+    }
+
+    static class StandIn
+    {
+        public static readonly string Root = FindRoot();
+        public static readonly string Port = Environment.GetEnvironmentVariable("VISCA_PORT") ?? "/dev/ttyUSB0";
+        public static string LogPath { get { return Path.Combine(Root, "stubs", "bin", "camera-" + Path.GetFileName(Port) + ".log"); } }
+
+        static string FindRoot()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(d, "stubs"))) d = Path.GetDirectoryName(d.TrimEnd('/'));
+            return d;
+        }
+
+        public static void Script(string verb)
+        {
+            ProcessStartInfo p = new ProcessStartInfo("bash", "stubs/start-camera.sh " + verb + " " + Port);
+            p.WorkingDirectory = Root;
+            p.UseShellExecute = false;
+            p.RedirectStandardOutput = true;
+            using (Process pr = Process.Start(p))
+            {
+                pr.StandardOutput.ReadToEnd();
+                pr.WaitForExit();
+            }
+        }
+
+        public static long Mark() { return new FileInfo(LogPath).Length; }
+
+        // the stand-in's log since mark (hex packets in and out, one a line)
+        public static string Since(long mark)
+        {
+            using (FileStream f = new FileStream(LogPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                f.Seek(mark, SeekOrigin.Begin);
+                return new StreamReader(f).ReadToEnd();
+            }
+        }
+
+        public static void WaitFor(long mark, string hex, int ms = 10000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!Since(mark).Contains(hex))
+            {
+                if (sw.ElapsedMilliseconds > ms) throw new Xunit.Sdk.XunitException("camera never got " + hex + "; log:\n" + Since(mark));
+                Thread.Sleep(50);
+            }
+        }
+    }
+
+    // a main window started as Program.Main starts it, connected to the stand-in
+    class Window : IDisposable
+    {
+        public readonly mainDialog Dlg;
+        public Camera Cam { get { return Priv.Get<Camera>(Dlg, "camera0"); } }
+
+        public Window(params string[] args)
+        {
+            Dlg = Ui.Run(() => { mainDialog d = new mainDialog(args); d.Show(); return d; });
+            Ui.Until(() => Dlg.getModelName() != "", "model shown");
+        }
+
+        public void Dispose()
+        {
+            Ui.Do(() => Dlg.Close());
+        }
+    }
+}
