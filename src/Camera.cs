@@ -169,7 +169,9 @@ namespace FCB_Cont {
                 System.Threading.Thread t = new System.Threading.Thread(() => {
                     try {
                         while (port.IsOpen) {
-                            if (port.BytesToRead > 0) recvFunc(port, null);
+                            // until the window is fully created, Mono's InvokeRequired is false on
+                            // this thread and the setters would touch the controls from here
+                            if (port.BytesToRead > 0 && mainDlg.InvokeRequired) recvFunc(port, null);
                             else System.Threading.Thread.Sleep(10);
                         }
                     } catch (InvalidOperationException) {   // port closed

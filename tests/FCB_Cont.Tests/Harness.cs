@@ -88,7 +88,8 @@ namespace FCB_Cont.Tests
 
         static string FindRoot()
         {
-            string d = AppDomain.CurrentDomain.BaseDirectory;
+            // the test assembly's folder: under dotnet test the base directory is the test host's
+            string d = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
             while (!Directory.Exists(Path.Combine(d, "stubs"))) d = Path.GetDirectoryName(d.TrimEnd('/'));
             return d;
         }
