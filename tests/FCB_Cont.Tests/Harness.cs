@@ -140,6 +140,13 @@ namespace FCB_Cont.Tests
         {
             Dlg = Ui.Run(() => { mainDialog d = new mainDialog(args); d.Show(); return d; });
             Ui.Until(() => Dlg.getModelName() != "", "model shown");
+            Settle();
+        }
+
+        // every query sent so far has had its reply
+        public void Settle()
+        {
+            Ui.Until(() => Priv.Get<int>(Priv.Get<object>(Cam, "queryQ"), "numItems") == 0, "queries answered");
         }
 
         public void Dispose()
