@@ -32,6 +32,8 @@ namespace ViscaCamera {
             { "expComp", 7 }, { "rGain", 0x80 }, { "bGain", 0x80 }, { "wdMode", 3 }, { "colorEnhanceOn", 3 },
             { "aeResponse", 1 }, { "temperature", 0x28 }, { "colorGain.0", 4 }, { "colorHue.0", 7 }, { "wbOffset", 7 },
             { "ePanTilt", 3 }, { "spotFocus", 3 },
+            // ColorEnhancementDialog2's threshold slider takes 1..4065 only
+            { "ceThreshold", 0x100 },
         };
 
         static readonly Dictionary<string, int> Maxima = new Dictionary<string, int> {

@@ -18,6 +18,9 @@ namespace FCB_Cont.Tests
 
         static Ui()
         {
+            // Mono's Windows Forms talk to X synchronously: otherwise, after a modal form or a
+            // timer, a window that scrolls a text box while it loads may wait for ever on X
+            Environment.SetEnvironmentVariable("MONO_XSYNC", "1");
             // the thread touches no static of Ui: that would wait on this static constructor
             ManualResetEvent ready = new ManualResetEvent(false);
             Control c = null;
