@@ -310,10 +310,7 @@ namespace FCB_Cont
 
         private void titleToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (titleEditDlg.Visible)
-                titleEditDlg.BringToFront();
-            else
-                titleEditDlg.Show();
+            titleSetToolStripMenuItem_Click(sender, e);
         }
 
         private void extendedCommandMenuItem_Click(object sender, EventArgs e)
