@@ -505,7 +505,7 @@ namespace FCB_Cont
 
         private void ICRThreshBtn_Click(object sender, EventArgs e)
         {
-            int s = int.Parse(ICRThreshText.Text);
+            int s = Convert.ToInt32(ICRThreshText.Text, 16);
             if (exAutoICRValid)
                 camera0.exAutoICR_Threshold(s);
             else

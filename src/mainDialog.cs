@@ -572,6 +572,12 @@ namespace FCB_Cont
 			ExtendedCommandDlg.setMainDlg(this);
 			camera0.setMemDlg(mem16Dlg);
 			camera0.setMainDlg(this);
+			camera0.setZoomInSpeed((int)teleSpeed.Value);
+			camera0.setZoomOutSpeed((int)wideSpeed.Value);
+			camera0.setDZoomInSpeed((int)DteleSpeed.Value);
+			camera0.setDZoomOutSpeed((int)DwideSpeed.Value);
+			camera0.setFarSpeed((int)farSpeed.Value);
+			camera0.setNearSpeed((int)nearSpeed.Value);
 
 			waitTime        = 50;
 			WD_flag         = true;

@@ -60,6 +60,8 @@ namespace FCB_Cont.Tests
                 Press(w, "teleBtn");
                 Got(m, "01 04 07 25");
                 Got(m, "01 04 07 00");
+                Press(w, "DteleBtn");                               // its box still at the 4 it starts with
+                Got(m, "01 04 06 24");
                 Slide(w, "zoomSlider", "zoomBarOperating", 0x1234);
                 Got(m, "01 04 47 01 02 03 04");
                 Priv.Click(w.Dlg, "DmaxTeleBtn_Click");
@@ -190,9 +192,9 @@ namespace FCB_Cont.Tests
                 Set(w, "ICRModeBtn", c => ((CheckBox)c).Checked = true);
                 Handler(w, "ICRModeBtn_Click", Priv.Get<CheckBox>(w.Dlg, "ICRModeBtn"));
                 Got(m, "01 04 01 02");
-                Set(w, "ICRThreshText", c => c.Text = "20");
+                Set(w, "ICRThreshText", c => c.Text = "1C");                // hex, as its label's 00-1C
                 Handler(w, "ICRThreshBtn_Click", null);
-                Got(m, "01 04 21 00 00 01 04");
+                Got(m, "01 04 21 00 00 01 0C");
                 Ui.Do(() =>
                 {
                     Priv.Get<ComboBox>(w.Dlg, "comboBox1_WDSetParaDisp").SelectedIndex = 1;
