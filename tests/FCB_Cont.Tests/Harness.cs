@@ -3,6 +3,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -146,10 +147,23 @@ namespace FCB_Cont.Tests
             Settle();
         }
 
-        // every query sent so far has had its reply
+        // every query sent so far has had its reply and every command its completion: the queue is
+        // empty, the stand-in has answered the last packet it got, nothing waits on the port, and
+        // its log has stayed so for a while (a reply setter may still send a command)
         public void Settle()
         {
-            Ui.Until(() => Priv.Get<int>(Priv.Get<object>(Cam, "queryQ"), "numItems") == 0, "queries answered");
+            long seen = -1;
+            Stopwatch quiet = new Stopwatch();
+            Ui.Until(() =>
+            {
+                long mark = StandIn.Mark();
+                bool idle = Priv.Get<int>(Priv.Get<object>(Cam, "queryQ"), "numItems") == 0
+                    && Priv.Get<System.IO.Ports.SerialPort>(Cam, "port").BytesToRead == 0
+                    && !StandIn.Since(Math.Max(0, mark - 200)).TrimEnd('\n').Split('\n').Last().StartsWith("in ");
+                if (!idle || mark != seen) quiet.Restart();
+                seen = mark;
+                return idle && quiet.ElapsedMilliseconds >= 200;
+            }, "queries answered and commands completed");
         }
 
         public void Dispose()
