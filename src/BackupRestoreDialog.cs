@@ -172,7 +172,7 @@ namespace FCB_Cont
                     // The output follows the order of the address file rather than address order;
                     // the reply for an address sits at the index equal to the number of flagged
                     // addresses below it.
-                    for (; i < blockNo; i++)
+                    for (; i < readList.Count; i++)
                     {
                         UInt16 bankAdr = (UInt16)Convert.ToInt32(readList[i] as string, 16);
                         int j = 0;

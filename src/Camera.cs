@@ -204,8 +204,8 @@ namespace FCB_Cont {
 		private void writeErrorLog( Exception e )
 		{
 			System.Diagnostics.StackTrace st = new System.Diagnostics.StackTrace(false);  // stack infomation disable
-			string fullClassName = st.GetFrame(0).GetMethod().ReflectedType.FullName;
-			string fullMethodName = st.GetFrame(0).GetMethod().Name;
+			string fullClassName = st.GetFrame(1).GetMethod().ReflectedType.FullName;
+			string fullMethodName = st.GetFrame(1).GetMethod().Name;
             ArrayList alstr = null;
 			WriteTraceLog( fullClassName +"."+ fullMethodName +"() Error has occurred", e, ref alstr, 0, ref alstr, 0 );
 		}
@@ -851,7 +851,7 @@ namespace FCB_Cont {
 								queryQ.consume();
 								valL = recvBuffer[4] * 0x10;
 								valL += recvBuffer[5];
-								valD = valH + valL;
+								valD = valL;
 								mainDlg.setEEPROMReadData(valD);
 							}
 							break;
@@ -860,7 +860,7 @@ namespace FCB_Cont {
 								queryQ.consume();
 								valL = recvBuffer[4] * 0x10;
 								valL += recvBuffer[5];
-								valD = valH + valL;
+								valD = valL;
 								mainDlg.setPhaseReversalInfo(valD);
 							}
 							break;

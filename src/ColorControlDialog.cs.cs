@@ -1201,6 +1201,9 @@ public class ColorControlDialog : System.Windows.Forms.Form
         else
         {
             tBoxColorWBOffset.Text = val.ToString();
+            if ((val >= tBarColorWBOffset.Minimum) && (val <= tBarColorWBOffset.Maximum)) {
+                tBarColorWBOffset.Value = val;
+            }
         }
     }
 
@@ -1434,6 +1437,7 @@ public class ColorControlDialog : System.Windows.Forms.Form
 
 			if((v >= tBarColorGain.Minimum) && (v <= tBarColorGain.Maximum)){
 				tBarColorGain.Value = v;
+				update_tBoxColorGainText(tBarColorGain.Value);
 			}
 		}
 	}
@@ -1450,6 +1454,7 @@ public class ColorControlDialog : System.Windows.Forms.Form
 
 			if((v >= tBarColorHue.Minimum) && (v <= tBarColorHue.Maximum)){
 				tBarColorHue.Value = v;
+				update_tBoxColorHueText(tBarColorHue.Value);
 			}
 		}
 	}
@@ -1963,6 +1968,7 @@ public class ColorControlDialog : System.Windows.Forms.Form
 
 	private void ColorControlDialog_FormClosing(object sender, FormClosingEventArgs e)
 	{
+		if (e.CloseReason != CloseReason.UserClosing) return;
 		this.Hide();
 		e.Cancel = true;
 	}	

@@ -25,11 +25,11 @@ namespace FCB_Cont
 
             if (val == 2)
             {
-                rbtnColorDetailOn.Enabled = true;
+                rbtnColorDetailOn.Checked = true;
             }
             else
             {
-                rbtnColorDetailOff.Enabled = true;
+                rbtnColorDetailOff.Checked = true;
             }
         }
 
@@ -56,11 +56,11 @@ namespace FCB_Cont
 
             if (val == 2)
             {
-                rbtnColorDetailAreaIndOn.Enabled = true;
+                rbtnColorDetailAreaIndOn.Checked = true;
             }
             else
             {
-                rbtnColorDetailAreaIndOff.Enabled = true;
+                rbtnColorDetailAreaIndOff.Checked = true;
             }
         }
 
@@ -169,6 +169,7 @@ namespace FCB_Cont
 
         private void ColorDetailDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.Hide();
             e.Cancel = true;
         }

@@ -100,6 +100,7 @@ namespace FCB_Cont
             {
                 timXModem.Enabled = false;
                 this.Close();
+                return;
             }
 
             switch (iFlag_ProcessType)
@@ -698,7 +699,12 @@ namespace FCB_Cont
                             Close();
                             loop = false;
                         }
-                        catch { }
+                        catch (Exception ex)
+                        {
+                            timXModem.Enabled = false;
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Error");
+                            Close();
+                        }
                         break;
                     case 255:
                         timXModem.Enabled = false;
@@ -800,7 +806,7 @@ namespace FCB_Cont
                     return "";
                 }
             }
-            catch { }
+            catch { return ""; }
             return of.FileName;
         }
 
@@ -871,7 +877,7 @@ namespace FCB_Cont
                 sw.Write(buf);
                 sw.Close();
             }
-            catch { }
+            catch { throw; }
         }
         #endregion
 
@@ -1033,8 +1039,10 @@ namespace FCB_Cont
                         break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Error");
+                filename = "";
             }
         }
 

@@ -113,6 +113,7 @@ namespace FCB_Cont
 
         private void ExtendedApertureDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.Hide();
             e.Cancel = true;
         }

@@ -308,6 +308,7 @@ namespace FCB_Cont
 
         private void GammaDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             Hide();
             e.Cancel = true;
         }

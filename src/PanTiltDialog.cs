@@ -511,7 +511,9 @@ namespace FCB_Cont
             g.DrawLine(Pens.White, (picBoxBase4K.Width / 2) - offset, 0, (picBoxBase4K.Width / 2) - offset, picBoxBase4K.Height);
             g.Dispose();
 
+            Image old = picBoxBase4K.Image;
             picBoxBase4K.Image = img;
+            if (old != null) old.Dispose();
         }
 
         /// <summary>
@@ -524,7 +526,9 @@ namespace FCB_Cont
             g.FillRectangle(Brushes.Gray, 0, 0, picBoxBase4K.Width, picBoxBase4K.Height);
             g.Dispose();
 
+            Image old = picBoxBase4K.Image;
             picBoxBase4K.Image = img;
+            if (old != null) old.Dispose();
 
         }
         /// <summary>
@@ -538,6 +542,8 @@ namespace FCB_Cont
             //         カメラへ絶対値移動  PanTiltの中心点から移動量の差分を求めて算出する
             lblPositionX.Text = "0";
             lblPositionY.Text = "0";
+            now_pos_x = 0;
+            now_pos_y = 0;
 
             cam.sndEPanTiltAbsolute(0, 0, chgOutputData(true, Double.Parse(lblPositionX.Text)),
                                           chgOutputData(false, Double.Parse(lblPositionY.Text)));
@@ -548,6 +554,7 @@ namespace FCB_Cont
         /// </summary>
         private void PanTiltDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.Hide();
 
             // Cancelをtrueに設定してフォームを閉じずに非表示のままにする

@@ -779,8 +779,12 @@ namespace FCB_Cont
                      * NumberStyle was picking AllowLeadingSign for the value "0" even
                      * though I asked for all numbers to be HexNumber.
                      */
-                        w = int.Parse(((TextBox)sender).Text,
-                                System.Globalization.NumberStyles.AllowHexSpecifier);
+                        if (!int.TryParse(((TextBox)sender).Text,
+                                System.Globalization.NumberStyles.AllowHexSpecifier, null, out w))
+                        {
+                            // not hex, or over eight digits: the bar keeps its value
+                            w = maskWidthBar.Value;
+                        }
                         // AllowHexSpecifier reads eight digits as two's complement, so FFFFFFFF
                         // parses to -1 and is clamped to 0. FF is 255 and is clamped to 85.
                         if (0 > w)
@@ -828,8 +832,11 @@ namespace FCB_Cont
                          * NumberStyle was picking AllowLeadingSign for the value "0" even
                          * though I asked for all numbers to be HexNumber.
                          */
-                            w = int.Parse(((TextBox)sender).Text,
-                                System.Globalization.NumberStyles.AllowHexSpecifier);
+                            if (!int.TryParse(((TextBox)sender).Text,
+                                System.Globalization.NumberStyles.AllowHexSpecifier, null, out w))
+                            {
+                                w = maskHeightBar.Value;
+                            }
                             if (0 > w)
                             {
                                 w = 0;

@@ -52,7 +52,7 @@ namespace FCB_Cont
             SerialPort sp = new SerialPort(targetSerial, baudRate, prt, dataLen, stb);
 
             Stopwatch sw = new Stopwatch();
-            byte[] b = new byte[1];
+            byte[] b = new byte[0];
             int x = 0;
             byte[] r = new byte[128];
 
@@ -101,9 +101,9 @@ namespace FCB_Cont
                 while (positive)
                 {
                     //データの受信
+                    x += b.Length;
                     b = ComPort_Read(sp);
 
-                    x += b.Length;
                     Array.Copy(b, 0, r, x, b.Length);
 
                     if (sw.ElapsedMilliseconds > wait)

@@ -55,6 +55,7 @@ namespace FCB_Cont
             set_point.Y = sy;
             if (bolInitialLoadFlag)
             {
+                if (0 <= iSelectPos) sfocusLabels_initialize(iSelectPos);
                 iSelectPos = (sy * iGridLenW) + sx;
                 sfocusLabels_set(((sy * iGridLenW) + sx));
             }
@@ -257,6 +258,7 @@ namespace FCB_Cont
 
         private void SpotFocusDialog_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             this.Hide();
             e.Cancel = true;
         }

@@ -110,6 +110,12 @@ namespace FCB_Cont {
 
 		private void actIntSetBtn_Click(System.Object sender, System.EventArgs e) {
 			System.Int32 s;
+			
+			// an empty box, or one with other than digits, sends nothing
+			if (!System.Int32.TryParse(activeText.Text, System.Globalization.NumberStyles.None, null, out s)
+				|| !System.Int32.TryParse(intervalText.Text, System.Globalization.NumberStyles.None, null, out s)) {
+				return;
+			}
 				
 			System.Char[] c = activeText.Text.ToCharArray();
 			System.Int32 v = c.Length;
@@ -597,7 +603,7 @@ namespace FCB_Cont {
 		private void slowAEUPBtn_Click(System.Object sender, System.EventArgs e) {
 			System.Int32 slowAE = slowAEBar.Value + 1;
 			
-			if (32 > slowAEBar.Value) {
+			if (48 > slowAEBar.Value) {
 				camera0.setAEResponse(slowAE);
 				
 				slowAEBar.Value  = slowAE;

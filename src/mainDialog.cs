@@ -696,6 +696,7 @@ namespace FCB_Cont
 					boflag = true;
 					break;
 			}
+			d.Dispose();
 			return boflag;
 		}
 		public void checkContinue2()

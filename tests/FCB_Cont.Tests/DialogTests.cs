@@ -13,7 +13,7 @@ namespace FCB_Cont.Tests
     public class DialogTests
     {
         // a private field, also of a base class (Mono's file dialogs and message boxes)
-        static object Field(object o, string name)
+        internal static object Field(object o, string name)
         {
             for (Type t = o.GetType(); ; t = t.BaseType)
             {
@@ -28,7 +28,7 @@ namespace FCB_Cont.Tests
         }
 
         // Mono's open/save dialog: takes path, or is cancelled when path is null
-        static KeyValuePair<string, Action<Form>> File(string path)
+        internal static KeyValuePair<string, Action<Form>> File(string path)
         {
             return On("DialogForm", f =>
             {
@@ -41,7 +41,7 @@ namespace FCB_Cont.Tests
         // Runs run on the UI thread while a UI timer answers the modal forms it opens, in order;
         // message boxes are closed and their texts returned. A form no step expects is closed
         // after 20 s, and the test fails.
-        static string Modal(Action run, params KeyValuePair<string, Action<Form>>[] steps)
+        internal static string Modal(Action run, params KeyValuePair<string, Action<Form>>[] steps)
         {
             string said = "";
             int n = 0;
@@ -305,6 +305,27 @@ namespace FCB_Cont.Tests
                 Taken(w, "9051FF", 1);
                 Ui.Do(() => { c.SetItemChecked(0, false); w.Cam.getPrivacyDispMask(); });
                 Ui.Until(() => c.CheckedIndices.Cast<int>().SequenceEqual(new[] { 0, 2, 6 }), "camera's mask shown");
+            }
+        }
+
+        [Fact]
+        public void PrivacyMaskSizeTextThatIsNotHexKeepsTheBar()
+        {
+            using (Window w = new Window())
+            {
+                PrivacyZoneDialog d = Priv.Get<PrivacyZoneDialog>(w.Dlg, "privacyZoneDlg");
+                Priv.Click(w.Dlg, "spherialZoneMaskingMenuItem_Click");
+                Ui.Do(() => { d.setMaskWidthBtns(0x10); d.setMaskHeightBtns(0x20); });
+                foreach (string box in new[] { "maskWidthText", "maskHeightText" })
+                    foreach (string typed in new[] { "zz", "123456789" })
+                        Ui.Do(() =>
+                        {
+                            TextBox t = Priv.Get<TextBox>(d, box);
+                            t.Text = typed;
+                            Priv.Call(d, box + "_KeyDown", t, new KeyEventArgs(Keys.Enter));
+                        });
+                Assert.Equal("10", Priv.Text(d, "maskWidthText"));
+                Assert.Equal("20", Priv.Text(d, "maskHeightText"));
             }
         }
 

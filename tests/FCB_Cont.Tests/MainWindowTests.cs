@@ -91,6 +91,14 @@ namespace FCB_Cont.Tests
                 Got(m, "01 04 48 02 03 04 05");
                 Handler(w, "infiniteBtn_Click", null);
                 Got(m, "01 04 18 02");
+                // AF active/interval: an empty box sends nothing, digits send both
+                Set(w, "activeText", c => c.Text = "");
+                Set(w, "intervalText", c => c.Text = "5");
+                Handler(w, "actIntSetBtn_Click", null);
+                Set(w, "activeText", c => c.Text = "12");
+                Handler(w, "actIntSetBtn_Click", null);
+                Got(m, "01 04 27 00 0C 00 05");
+                Assert.DoesNotContain("81 01 04 27 ", StandIn.Since(m).Replace("81 01 04 27 00 0C 00 05", ""));
                 Reread(w);
                 Shows(w, "focusValText", "1000");
             }
