@@ -13,7 +13,7 @@ namespace FCB_Cont.Tests
     public class DialogTests
     {
         // a private field, also of a base class (Mono's file dialogs and message boxes)
-        internal static object Field(object o, string name)
+        static object Field(object o, string name)
         {
             for (Type t = o.GetType(); ; t = t.BaseType)
             {

@@ -86,6 +86,7 @@ namespace FCB_Cont.Tests
             e = Ui.Run(() => { EEPROM x = new EEPROM(); x.setCommInfo("/dev/ttyNone0", "9600", 1); return x; });
             Assert.NotEqual("", DialogTests.Modal(() => e.ShowDialog(), DialogTests.File(file + ".read")));
             Ui.Do(() => e.Dispose());
+            System.IO.File.Delete(file);
         }
     }
 }
