@@ -75,7 +75,7 @@ namespace FCB_Cont
                         // address; an address outside 0x700 to 0xFFF gives an index outside
                         // readCheck and throws.
                         Int16 data = Convert.ToInt16(readAdr.Substring(0, 3), 16);
-                        readList.Add((object)readAdr.Substring(0, 3));
+                        readList.Add(readAdr.Substring(0, 3));
                         readCheck[data - 0x700] = 1;
                     }
                     sr.Close();
@@ -300,7 +300,6 @@ namespace FCB_Cont
                 if (readCheck[i] == 1)
                     blockNo++;
 
-            string[] lines = textBox1.Lines;
             progressBar1.Maximum = blockNo;
             progressBar1.Minimum = 0;
             progressBar1.Step = 1;

@@ -242,13 +242,13 @@ namespace FCB_Cont {
 				if (snum != 0) {
 					resultMessage += "\nSent Packet (" + snum.ToString("D") + ")";
 					for (int i=0; i<snum; i++) {
-						resultMessage += "\n" + (i+1).ToString("D4") + " " + alSbuf[i] as string;
+						resultMessage += "\n" + (i+1).ToString("D4") + " " + alSbuf[i];
 					}
 				}
 				if (rnum != 0) {
 					resultMessage += "\nReceived Packet (" + rnum.ToString("D") + ")";
 					for (int i=0; i<rnum; i++) {
-						resultMessage += "\n" + (i+1).ToString("D4") + " " + alRbuf[i] as string;
+						resultMessage += "\n" + (i+1).ToString("D4") + " " + alRbuf[i];
 					}
 				}
 				StreamWriter sw = null;
@@ -387,8 +387,8 @@ namespace FCB_Cont {
                                 this.ModelID = zoomVal;
                                 zoomVal = recvBuffer[6] << 8 & 0x0000FF00;
                                 zoomVal |= (recvBuffer[7] & 0x000000FF);
-                                mainDlg.setCameraRomVer((int)zoomVal);
-                                this.iROMVer = (int)zoomVal;
+                                mainDlg.setCameraRomVer(zoomVal);
+                                this.iROMVer = zoomVal;
                             }
                             break;
                         case QueryMode.Q_LENSE:
@@ -530,13 +530,13 @@ namespace FCB_Cont {
                                 zoomVal = recvBuffer[5] & 0x0f;           // Effect
                                 switch (zoomVal) {
                                     case 0x00:
-                                        mainDlg.seteffectBtns((int)0);
+                                        mainDlg.seteffectBtns(0);
                                         break;
                                     case 0x02:
-                                        mainDlg.seteffectBtns((int)1);
+                                        mainDlg.seteffectBtns(1);
                                         break;
                                     case 0x04:
-                                        mainDlg.seteffectBtns((int)2);
+                                        mainDlg.seteffectBtns(2);
                                         break;
                                     default:
                                         break;

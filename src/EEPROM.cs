@@ -964,10 +964,6 @@ namespace FCB_Cont
         private void ComPort_Write(byte[] bData)
         {
 
-            int iPacketSize = (int)128;  //パケットのサイズ
-            int iQuotient = (int)(bData.Length / iPacketSize);  //商
-            int iRemainder = (int)(bData.Length % iPacketSize);  //余り
-
             try
             {
                 myPort.Write(bData, 0, bData.Length);

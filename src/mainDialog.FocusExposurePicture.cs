@@ -16,21 +16,21 @@ namespace FCB_Cont {
 		private void AFNormal_Click(System.Object sender, System.EventArgs e) {
 			if (((RadioButton)sender).Checked) {
 				camera0.setAFMode(AFMode.NORMAL);
-				updateAFMode((int)AFMode.NORMAL);
+				updateAFMode(AFMode.NORMAL);
 			}
 		}
 		
 		private void AFInterval_Click(System.Object sender, System.EventArgs e) {
 			if (((RadioButton)sender).Checked) {
 				camera0.setAFMode(AFMode.INTERVAL);
-				updateAFMode((int)AFMode.INTERVAL);
+				updateAFMode(AFMode.INTERVAL);
 			}
 		}
 		
 		private void AFZoomTrigger_Click(object sender, System.EventArgs e) {
 			if (((RadioButton)sender).Checked) {
 				camera0.setAFMode(AFMode.ZOOMTRIGGER);
-				updateAFMode((int)AFMode.ZOOMTRIGGER);
+				updateAFMode(AFMode.ZOOMTRIGGER);
 			}
 		}
 
@@ -70,13 +70,13 @@ namespace FCB_Cont {
 		}
 
 		private void normalSensBtn_Click(System.Object sender, System.EventArgs e) {
-			setAFSensBtns((int)AFSens.NORMAL);
-			camera0.setAFSens((int)AFSens.NORMAL);
+			setAFSensBtns(AFSens.NORMAL);
+			camera0.setAFSens(AFSens.NORMAL);
 		}
 	
 		private void lowSensBtn_Click(System.Object sender, System.EventArgs e) {
-			setAFSensBtns((int)AFSens.LOW);
-			camera0.setAFSens((int)AFSens.LOW);
+			setAFSensBtns(AFSens.LOW);
+			camera0.setAFSens(AFSens.LOW);
 		}
 
 		private void infiniteBtn_Click(System.Object sender, System.EventArgs e) {
@@ -119,20 +119,20 @@ namespace FCB_Cont {
 				
 			System.Char[] c = activeText.Text.ToCharArray();
 			System.Int32 v = c.Length;
-			s = (int)(c[0] - '0');
+			s = c[0] - '0';
 			for (System.Int32 i = 1; i < v; i++) {
 				s *= 10;
-				s += (int)(c[i] - '0');
+				s += c[i] - '0';
 			}
 			
 			System.Int32 activeALC = s;
 			
 			c = intervalText.Text.ToCharArray();
 			v = c.Length;
-			s = (int)(c[0] - '0');
+			s = c[0] - '0';
 			for (System.Int32 i = 1; i < v; i++) {
 				s *= 10;
-				s += (int)(c[i] - '0');
+				s += c[i] - '0';
 			}
 			
 			System.Int32 intervalALC = s;
@@ -509,7 +509,7 @@ namespace FCB_Cont {
 		
 		public void setGammaValue(System.Int32 s) {
 
-			if (s == (int)GammaMode.OTHER) {
+			if (s == GammaMode.OTHER) {
 				return;
 			}
 
@@ -524,15 +524,15 @@ namespace FCB_Cont {
 			} else 
 			{
 				switch(s){
-				case (int)GammaMode.STANDARD:
+				case GammaMode.STANDARD:
 					gammaStandardBtn.Checked = true;
 					gammaStraightBtn.Checked = false;
 					break;
-				case (int)GammaMode.STRAIGHT:
+				case GammaMode.STRAIGHT:
 					gammaStandardBtn.Checked = false;
 					gammaStraightBtn.Checked = true;
 					break;
-				case (int)GammaMode.OTHER:
+				case GammaMode.OTHER:
 					break;	
 				}
 			}
@@ -570,7 +570,7 @@ namespace FCB_Cont {
 				lblRange3DNR.Enabled = false;
 			} else 
 			{
-				if (s == (int)NRMode.INDIVIDUAL_SETTING) {
+				if (s == NRMode.INDIVIDUAL_SETTING) {
                     comboBoxNRMode.SelectedIndex = comboBoxNRMode.Items.Count - 1;
 					nUDNR2D.Enabled = true;
 					lblTitle2DNR.Enabled = true;
@@ -1035,7 +1035,7 @@ namespace FCB_Cont {
 			if ( ! ((ToolStripMenuItem)sender).Checked) {
 			   ((ToolStripMenuItem)sender).Checked = true;
 			   syncLineLockMenuItem.Checked = false;
-			   camera0.setLockMode((int)LockMode.Internal);
+			   camera0.setLockMode(LockMode.Internal);
 			}
 		}
 		
@@ -1043,7 +1043,7 @@ namespace FCB_Cont {
 			if ( ! ((ToolStripMenuItem)sender).Checked) {
 			   ((ToolStripMenuItem)sender).Checked = true;
 			   syncInternalMenuItem.Checked = false;
-			   camera0.setLockMode((int)LockMode.Line);
+			   camera0.setLockMode(LockMode.Line);
 			}
 		}
 	
@@ -1085,11 +1085,11 @@ namespace FCB_Cont {
 			}
 			
 			switch (s) {
-				case (int)camFormat.NTSC:
+				case camFormat.NTSC:
 					formatText.Text = "NTSC";
 					NTSCFormat = true;
 					break;
-				case (int)camFormat.PAL:
+				case camFormat.PAL:
 					formatText.Text = "PAL";
 					NTSCFormat = false;
 					break;

@@ -299,12 +299,12 @@ namespace FCB_Cont
 
         private void gammaStandardBtn_Click(object sender, EventArgs e)
         {
-            camera0.setGamma((byte)GammaMode.STANDARD);
+            camera0.setGamma(GammaMode.STANDARD);
         }
 
         private void gammaStraightBtn_Click(object sender, EventArgs e)
         {
-            camera0.setGamma((byte)GammaMode.STRAIGHT);
+            camera0.setGamma(GammaMode.STRAIGHT);
         }
 
         private void setGammaOffsetBtn_Click(object sender, EventArgs e)
@@ -320,7 +320,7 @@ namespace FCB_Cont
         {
             int s = ((ComboBox)sender).SelectedIndex;
             if (s > 5)
-                s = (int)NRMode.INDIVIDUAL_SETTING;
+                s = NRMode.INDIVIDUAL_SETTING;
             setNRModeCombo(s);
             camera0.setNRMode(s);
         }
