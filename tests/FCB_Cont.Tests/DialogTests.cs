@@ -1,4 +1,4 @@
-// The dialogs the main window opens (issue 6): one test per job, on the camera stand-in.
+// The dialogs the main window opens: one test per job, on the camera stand-in.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

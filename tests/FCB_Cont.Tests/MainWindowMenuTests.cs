@@ -1,4 +1,4 @@
-// Jobs 8 to 13 of the main window: camera menu, memory presets, sync, command box, refresh, trace log.
+// More jobs of the main window: camera menu, memory presets, sync, command box, refresh, trace log.
 using System;
 using System.Diagnostics;
 using System.IO;

@@ -1,4 +1,4 @@
-// The main window's jobs (issue 5, jobs 2 to 7): each drives the window's own handlers, checks the
+// The main window's jobs: each drives the window's own handlers, checks the
 // packets the camera stand-in got and, where the job shows a value, what the window shows after it
 // reads the camera again.
 using System;

@@ -1,4 +1,4 @@
-// Screens of other versions (issue 7): built, opened by nothing in this version; shown here on
+// Screens of other versions: built, opened by nothing in this version; shown here on
 // the program's Camera, as their setters ask.
 using System.Diagnostics;
 using System.IO;
